@@ -38,6 +38,24 @@ namespace Suikoden_2__PS1__Editor
 
         static readonly string[] Items = Table.List("Items"), Equipment = Table.List("Equipment");
 
+        // The CRC of the EDC (polynomial 0xD8018001, reflected) a byte at a time; and in GF(2^8) with polynomial 0x11D,
+        // EccF[x] = x times 2 and EccB[x ^ EccF[x]] = x, that is x divided by 3.
+        static readonly uint[] EdcTable = new uint[256];
+        static readonly byte[] EccF = new byte[256], EccB = new byte[256];
+
+        static Form1()
+        {
+            for (uint i = 0; i < 256; i++)
+            {
+                uint edc = i, twice = i << 1 ^ ((i & 0x80) != 0 ? 0x11Du : 0);
+                for (int bit = 0; bit < 8; bit++)
+                    edc = edc >> 1 ^ ((edc & 1) != 0 ? 0xD8018001 : 0);
+                EdcTable[i] = edc;
+                EccF[i] = (byte)twice;
+                EccB[i ^ twice] = (byte)i;
+            }
+        }
+
         byte[] rom;
         byte[] stripped;
         string romPath;
@@ -89,6 +107,9 @@ namespace Suikoden_2__PS1__Editor
             romPath = path;
             textBox1.Text = path;
             tabControl1_SelectedIndexChanged(this, EventArgs.Empty);
+            foreach (EventHandler show in new EventHandler[] { listBox1_SelectedIndexChanged, listBox2_SelectedIndexChanged, listBox3_SelectedIndexChanged,
+                listBox4_SelectedIndexChanged, listBox5_SelectedIndexChanged, listBox6_SelectedIndexChanged, listBox7_SelectedIndexChanged })
+                show(this, EventArgs.Empty);
         }
 
         private void btnSaveRom_Click(object sender, EventArgs e)
@@ -98,18 +119,59 @@ namespace Suikoden_2__PS1__Editor
             Close();
         }
 
-        // Puts every sector's data back in its place in the raw image and writes the image over the opened file.
+        // Puts every sector's data back in its place in the raw image, gives each Form 1 sector whose data changed
+        // its new EDC and ECC, and writes the image over the opened file.
         internal void RebuildRom()
         {
             int sectors = stripped.Length / DataSize;
             for (int i = 0; i < sectors; i++)
             {
                 if (i % 4096 == 0) Progress("Rebuilding ROM", i, sectors);
-                Array.Copy(stripped, i * DataSize, rom, i * SectorSize + DataOffset, DataSize);
+                int at = i * SectorSize, j = 0;
+                while (j < DataSize && stripped[i * DataSize + j] == rom[at + DataOffset + j]) j++;
+                if (j == DataSize) continue;
+                Array.Copy(stripped, i * DataSize, rom, at + DataOffset, DataSize);
+                if ((rom[at + 18] & 0x20) == 0) Checksums(at);
             }
             Progress("Writing ROM", sectors, sectors + 1);
             File.WriteAllBytes(romPath, rom);
             Progress("", sectors, sectors);
+        }
+
+        // The EDC (a CRC of subheader and data) and the P and Q parity (Reed-Solomon over GF(2^8), the header
+        // taken as zero) of the Form 1 sector at offset at of the raw image.
+        void Checksums(int at)
+        {
+            uint edc = 0;
+            for (int i = at + 16; i < at + 2072; i++)
+                edc = EdcTable[(edc ^ rom[i]) & 0xFF] ^ edc >> 8;
+            Put(rom, at + 2072, 4, (int)edc);
+            byte[] header = new byte[4];
+            Array.Copy(rom, at + 12, header, 0, 4);
+            Array.Clear(rom, at + 12, 4);
+            Parity(at + 12, 86, 24, 2, 86, at + 2076);
+            Parity(at + 12, 52, 43, 86, 88, at + 2248);
+            Array.Copy(header, 0, rom, at + 12, 4);
+        }
+
+        // Each of the majors vectors of minors bytes (from source, the first byte of vector k at (k / 2) * majorStep
+        // + k % 2, then every minorStep bytes, wrapping) gets two parity bytes, at target + k and target + majors + k.
+        void Parity(int source, int majors, int minors, int majorStep, int minorStep, int target)
+        {
+            for (int major = 0; major < majors; major++)
+            {
+                int index = major / 2 * majorStep + major % 2;
+                byte a = 0, b = 0;
+                for (int minor = 0; minor < minors; minor++)
+                {
+                    a = EccF[a ^ rom[source + index]];
+                    b ^= rom[source + index];
+                    index = (index + minorStep) % (majors * minors);
+                }
+                a = EccB[EccF[a] ^ b];
+                rom[target + major] = a;
+                rom[target + majors + major] = (byte)(a ^ b);
+            }
         }
 
         void Progress(string text, int value, int maximum)

@@ -11,6 +11,7 @@ namespace Suikoden2Editor.Tests
 {
     // A raw image of random sectors that a test fills with records at stripped addresses. Its bytes are
     // 0 to 5, inside every box's range, so a record that is shown and patched comes back as it was.
+    // Every sector's subheader marks it Form 2 (no ECC), so Rebuild gives none of them a new EDC and ECC.
     sealed class TestRom : IDisposable
     {
         public readonly byte[] Image = new byte[420 * 2352];
@@ -20,6 +21,7 @@ namespace Suikoden2Editor.Tests
         {
             Random random = new Random(1);
             for (int i = 0; i < Image.Length; i++) Image[i] = (byte)random.Next(6);
+            for (int i = 0; i < Image.Length; i += 2352) Image[i + 18] = 0x20;
         }
 
         public static int Full(int address)
