@@ -143,9 +143,9 @@ namespace Suikoden_2__PS1__Editor
         void Checksums(int at)
         {
             uint edc = 0;
-            for (int i = at + 16; i < at + 2072; i++)
+            for (int i = at + 16; i < at + DataOffset + DataSize; i++)
                 edc = EdcTable[(edc ^ rom[i]) & 0xFF] ^ edc >> 8;
-            Put(rom, at + 2072, 4, (int)edc);
+            Put(rom, at + DataOffset + DataSize, 4, (int)edc);
             byte[] header = new byte[4];
             Array.Copy(rom, at + 12, header, 0, 4);
             Array.Clear(rom, at + 12, 4);
