@@ -810,11 +810,11 @@ namespace Suikoden_2__PS1__Editor
         public readonly int Address, Size;
         public readonly string[] Names;
 
-        public Table(int address, int size, string names)
+        public Table(int address, int size, string list)
         {
             Address = address;
             Size = size;
-            Names = List(names);
+            Names = List(list);
         }
 
         public static string[] List(string name)
